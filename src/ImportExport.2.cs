@@ -5,11 +5,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.branonor.com/SpiraTest/Services/v2.2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteArtifact))]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event TestRun_RecordAutomated2CompletedEventHandler TestRun_RecordAutomated2Completed;

@@ -1,10 +1,5 @@
 namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.branonor.com/SpiraTest/Services/v2.2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RemoteArtifact))]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void Requirement_RetrieveForOwnerAsync(object userState) {

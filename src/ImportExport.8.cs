@@ -509,5 +509,324 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport {
             // Passes a null user state, like the other short overloads.
             this.DataMapping_RemoveArtifactMappingsAsync(dataSyncSystemId, artifactTypeId, remoteDataMappings, null);
         }
+        
+        /// <remarks/>
+        public void DataMapping_RemoveArtifactMappingsAsync(int dataSyncSystemId, int artifactTypeId, RemoteDataMapping[] remoteDataMappings, object userState) {
+            if ((this.DataMapping_RemoveArtifactMappingsOperationCompleted == null)) {
+                this.DataMapping_RemoveArtifactMappingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDataMapping_RemoveArtifactMappingsOperationCompleted);
+            }
+            this.InvokeAsync("DataMapping_RemoveArtifactMappings", new object[] {
+                        dataSyncSystemId,
+                        artifactTypeId,
+                        remoteDataMappings}, this.DataMapping_RemoveArtifactMappingsOperationCompleted, userState);
+        }
+        
+        private void OnDataMapping_RemoveArtifactMappingsOperationCompleted(object arg) {
+            if ((this.DataMapping_RemoveArtifactMappingsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DataMapping_RemoveArtifactMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/CustomProperty_RetrieveProjectProperties", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteProjectCustomProperty[] CustomProperty_RetrieveProjectProperties(int artifactTypeId) {
+            object[] results = this.Invoke("CustomProperty_RetrieveProjectProperties", new object[] {
+                        artifactTypeId});
+            return ((RemoteProjectCustomProperty[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CustomProperty_RetrieveProjectPropertiesAsync(int artifactTypeId) {
+            this.CustomProperty_RetrieveProjectPropertiesAsync(artifactTypeId, null);
+        }
+        
+        /// <remarks/>
+        public void CustomProperty_RetrieveProjectPropertiesAsync(int artifactTypeId, object userState) {
+            if ((this.CustomProperty_RetrieveProjectPropertiesOperationCompleted == null)) {
+                this.CustomProperty_RetrieveProjectPropertiesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCustomProperty_RetrieveProjectPropertiesOperationCompleted);
+            }
+            this.InvokeAsync("CustomProperty_RetrieveProjectProperties", new object[] {
+                        artifactTypeId}, this.CustomProperty_RetrieveProjectPropertiesOperationCompleted, userState);
+        }
+        
+        private void OnCustomProperty_RetrieveProjectPropertiesOperationCompleted(object arg) {
+            if ((this.CustomProperty_RetrieveProjectPropertiesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CustomProperty_RetrieveProjectPropertiesCompleted(this, new CustomProperty_RetrieveProjectPropertiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/System_GetProductVersion", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string System_GetProductVersion() {
+            object[] results = this.Invoke("System_GetProductVersion", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void System_GetProductVersionAsync() {
+            this.System_GetProductVersionAsync(null);
+        }
+        
+        /// <remarks/>
+        public void System_GetProductVersionAsync(object userState) {
+            if ((this.System_GetProductVersionOperationCompleted == null)) {
+                this.System_GetProductVersionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSystem_GetProductVersionOperationCompleted);
+            }
+            this.InvokeAsync("System_GetProductVersion", new object[0], this.System_GetProductVersionOperationCompleted, userState);
+        }
+        
+        private void OnSystem_GetProductVersionOperationCompleted(object arg) {
+            if ((this.System_GetProductVersionCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.System_GetProductVersionCompleted(this, new System_GetProductVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/System_GetSettings", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RemoteSetting[] System_GetSettings() {
+            object[] results = this.Invoke("System_GetSettings", new object[0]);
+            return ((RemoteSetting[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void System_GetSettingsAsync() {
+            this.System_GetSettingsAsync(null);
+        }
+        
+        /// <remarks/>
+        public void System_GetSettingsAsync(object userState) {
+            if ((this.System_GetSettingsOperationCompleted == null)) {
+                this.System_GetSettingsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSystem_GetSettingsOperationCompleted);
+            }
+            this.InvokeAsync("System_GetSettings", new object[0], this.System_GetSettingsOperationCompleted, userState);
+        }
+        
+        private void OnSystem_GetSettingsOperationCompleted(object arg) {
+            if ((this.System_GetSettingsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.System_GetSettingsCompleted(this, new System_GetSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/System_GetServerDateTime", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime System_GetServerDateTime() {
+            object[] results = this.Invoke("System_GetServerDateTime", new object[0]);
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void System_GetServerDateTimeAsync() {
+            this.System_GetServerDateTimeAsync(null);
+        }
+        
+        /// <remarks/>
+        public void System_GetServerDateTimeAsync(object userState) {
+            if ((this.System_GetServerDateTimeOperationCompleted == null)) {
+                this.System_GetServerDateTimeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSystem_GetServerDateTimeOperationCompleted);
+            }
+            this.InvokeAsync("System_GetServerDateTime", new object[0], this.System_GetServerDateTimeOperationCompleted, userState);
+        }
+        
+        private void OnSystem_GetServerDateTimeOperationCompleted(object arg) {
+            if ((this.System_GetServerDateTimeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.System_GetServerDateTimeCompleted(this, new System_GetServerDateTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/System_GetWebServerUrl", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string System_GetWebServerUrl() {
+            object[] results = this.Invoke("System_GetWebServerUrl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void System_GetWebServerUrlAsync() {
+            this.System_GetWebServerUrlAsync(null);
+        }
+        
+        /// <remarks/>
+        public void System_GetWebServerUrlAsync(object userState) {
+            if ((this.System_GetWebServerUrlOperationCompleted == null)) {
+                this.System_GetWebServerUrlOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSystem_GetWebServerUrlOperationCompleted);
+            }
+            this.InvokeAsync("System_GetWebServerUrl", new object[0], this.System_GetWebServerUrlOperationCompleted, userState);
+        }
+        
+        private void OnSystem_GetWebServerUrlOperationCompleted(object arg) {
+            if ((this.System_GetWebServerUrlCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.System_GetWebServerUrlCompleted(this, new System_GetWebServerUrlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/System_GetProductName", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string System_GetProductName() {
+            object[] results = this.Invoke("System_GetProductName", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void System_GetProductNameAsync() {
+            this.System_GetProductNameAsync(null);
+        }
+        
+        /// <remarks/>
+        public void System_GetProductNameAsync(object userState) {
+            if ((this.System_GetProductNameOperationCompleted == null)) {
+                this.System_GetProductNameOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSystem_GetProductNameOperationCompleted);
+            }
+            this.InvokeAsync("System_GetProductName", new object[0], this.System_GetProductNameOperationCompleted, userState);
+        }
+        
+        private void OnSystem_GetProductNameOperationCompleted(object arg) {
+            if ((this.System_GetProductNameCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.System_GetProductNameCompleted(this, new System_GetProductNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_Authenticate", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Connection_Authenticate(string userName, string password) {
+            object[] results = this.Invoke("Connection_Authenticate", new object[] {
+                        userName,
+                        password});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Connection_AuthenticateAsync(string userName, string password) {
+            this.Connection_AuthenticateAsync(userName, password, null);
+        }
+        
+        /// <remarks/>
+        public void Connection_AuthenticateAsync(string userName, string password, object userState) {
+            if ((this.Connection_AuthenticateOperationCompleted == null)) {
+                this.Connection_AuthenticateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConnection_AuthenticateOperationCompleted);
+            }
+            this.InvokeAsync("Connection_Authenticate", new object[] {
+                        userName,
+                        password}, this.Connection_AuthenticateOperationCompleted, userState);
+        }
+        
+        private void OnConnection_AuthenticateOperationCompleted(object arg) {
+            if ((this.Connection_AuthenticateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Connection_AuthenticateCompleted(this, new Connection_AuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_Authenticate2", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Connection_Authenticate2(string userName, string password, string plugInName) {
+            object[] results = this.Invoke("Connection_Authenticate2", new object[] {
+                        userName,
+                        password,
+                        plugInName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Connection_Authenticate2Async(string userName, string password, string plugInName) {
+            this.Connection_Authenticate2Async(userName, password, plugInName, null);
+        }
+        
+        /// <remarks/>
+        public void Connection_Authenticate2Async(string userName, string password, string plugInName, object userState) {
+            if ((this.Connection_Authenticate2OperationCompleted == null)) {
+                this.Connection_Authenticate2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnConnection_Authenticate2OperationCompleted);
+            }
+            this.InvokeAsync("Connection_Authenticate2", new object[] {
+                        userName,
+                        password,
+                        plugInName}, this.Connection_Authenticate2OperationCompleted, userState);
+        }
+        
+        private void OnConnection_Authenticate2OperationCompleted(object arg) {
+            if ((this.Connection_Authenticate2Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Connection_Authenticate2Completed(this, new Connection_Authenticate2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_Disconnect", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Connection_Disconnect() {
+            this.Invoke("Connection_Disconnect", new object[0]);
+        }
+        
+        /// <remarks/>
+        public void Connection_DisconnectAsync() {
+            this.Connection_DisconnectAsync(null);
+        }
+        
+        /// <remarks/>
+        public void Connection_DisconnectAsync(object userState) {
+            if ((this.Connection_DisconnectOperationCompleted == null)) {
+                this.Connection_DisconnectOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConnection_DisconnectOperationCompleted);
+            }
+            this.InvokeAsync("Connection_Disconnect", new object[0], this.Connection_DisconnectOperationCompleted, userState);
+        }
+        
+        private void OnConnection_DisconnectOperationCompleted(object arg) {
+            if ((this.Connection_DisconnectCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Connection_DisconnectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_ConnectToProject", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Connection_ConnectToProject(int projectId) {
+            object[] results = this.Invoke("Connection_ConnectToProject", new object[] {
+                        projectId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void Connection_ConnectToProjectAsync(int projectId) {
+            this.Connection_ConnectToProjectAsync(projectId, null);
+        }
+        
+        /// <remarks/>
+        public void Connection_ConnectToProjectAsync(int projectId, object userState) {
+            if ((this.Connection_ConnectToProjectOperationCompleted == null)) {
+                this.Connection_ConnectToProjectOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConnection_ConnectToProjectOperationCompleted);
+            }
+            this.InvokeAsync("Connection_ConnectToProject", new object[] {
+                        projectId}, this.Connection_ConnectToProjectOperationCompleted, userState);
+        }
+        
+        private void OnConnection_ConnectToProjectOperationCompleted(object arg) {
+            if ((this.Connection_ConnectToProjectCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Connection_ConnectToProjectCompleted(this, new Connection_ConnectToProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -295,6 +295,165 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport {
         
         /// <remarks/>
         public event Project_RetrieveUserMembershipCompletedEventHandler Project_RetrieveUserMembershipCompleted;
+        
+        /// <remarks/>
+        public event User_RetrieveByIdCompletedEventHandler User_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event User_RetrieveByUserNameCompletedEventHandler User_RetrieveByUserNameCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveCompletedEventHandler Incident_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveNewCompletedEventHandler Incident_RetrieveNewCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveForOwnerCompletedEventHandler Incident_RetrieveForOwnerCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveResolutionsCompletedEventHandler Incident_RetrieveResolutionsCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddResolutionsCompletedEventHandler Incident_AddResolutionsCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveByIdCompletedEventHandler Incident_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Incident_UpdateCompletedEventHandler Incident_UpdateCompleted;
+        
+        /// <remarks/>
+        public event Incident_CreateCompletedEventHandler Incident_CreateCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddSeverityCompletedEventHandler Incident_AddSeverityCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddTypeCompletedEventHandler Incident_AddTypeCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddStatusCompletedEventHandler Incident_AddStatusCompleted;
+        
+        /// <remarks/>
+        public event Incident_AddPriorityCompletedEventHandler Incident_AddPriorityCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrievePrioritiesCompletedEventHandler Incident_RetrievePrioritiesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveSeveritiesCompletedEventHandler Incident_RetrieveSeveritiesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveTypesCompletedEventHandler Incident_RetrieveTypesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveStatusesCompletedEventHandler Incident_RetrieveStatusesCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveWorkflowTransitionsCompletedEventHandler Incident_RetrieveWorkflowTransitionsCompleted;
+        
+        /// <remarks/>
+        public event Incident_RetrieveWorkflowFieldsCompletedEventHandler Incident_RetrieveWorkflowFieldsCompleted;
+        
+        /// <remarks/>
+        public event Release_RetrieveCompletedEventHandler Release_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event Release_Retrieve2CompletedEventHandler Release_Retrieve2Completed;
+        
+        /// <remarks/>
+        public event Release_RetrieveByIdCompletedEventHandler Release_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Release_UpdateCompletedEventHandler Release_UpdateCompleted;
+        
+        /// <remarks/>
+        public event Release_AddTestMappingCompletedEventHandler Release_AddTestMappingCompleted;
+        
+        /// <remarks/>
+        public event Release_RemoveTestMappingCompletedEventHandler Release_RemoveTestMappingCompleted;
+        
+        /// <remarks/>
+        public event Release_CreateCompletedEventHandler Release_CreateCompleted;
+        
+        /// <remarks/>
+        public event Requirement_Create1CompletedEventHandler Requirement_Create1Completed;
+        
+        /// <remarks/>
+        public event Requirement_Create2CompletedEventHandler Requirement_Create2Completed;
+        
+        /// <remarks/>
+        public event Requirement_AddTestCoverageCompletedEventHandler Requirement_AddTestCoverageCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RemoveTestCoverageCompletedEventHandler Requirement_RemoveTestCoverageCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RetrieveForOwnerCompletedEventHandler Requirement_RetrieveForOwnerCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RetrieveByIdCompletedEventHandler Requirement_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event Requirement_RetrieveCompletedEventHandler Requirement_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event Requirement_UpdateCompletedEventHandler Requirement_UpdateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateFolderCompletedEventHandler TestCase_CreateFolderCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateCompletedEventHandler TestCase_CreateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveCompletedEventHandler TestCase_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveByReleaseIdCompletedEventHandler TestCase_RetrieveByReleaseIdCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveForOwnerCompletedEventHandler TestCase_RetrieveForOwnerCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveByIdCompletedEventHandler TestCase_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event TestCase_RetrieveByTestSetIdCompletedEventHandler TestCase_RetrieveByTestSetIdCompleted;
+        
+        /// <remarks/>
+        public event TestCase_UpdateCompletedEventHandler TestCase_UpdateCompleted;
+        
+        /// <remarks/>
+        public event TestCase_CreateParameterTokenCompletedEventHandler TestCase_CreateParameterTokenCompleted;
+        
+        /// <remarks/>
+        public event TestCase_AddParameterCompletedEventHandler TestCase_AddParameterCompleted;
+        
+        /// <remarks/>
+        public event TestStep_CreateCompletedEventHandler TestStep_CreateCompleted;
+        
+        /// <remarks/>
+        public event TestStep_CreateLinkCompletedEventHandler TestStep_CreateLinkCompleted;
+        
+        /// <remarks/>
+        public event TestStep_RetrieveByTestCaseIdCompletedEventHandler TestStep_RetrieveByTestCaseIdCompleted;
+        
+        /// <remarks/>
+        public event TestRun_CreateFromTestCasesCompletedEventHandler TestRun_CreateFromTestCasesCompleted;
+        
+        /// <remarks/>
+        public event TestRun_CreateFromTestSetCompletedEventHandler TestRun_CreateFromTestSetCompleted;
+        
+        /// <remarks/>
+        public event TestRun_RetrieveCompletedEventHandler TestRun_RetrieveCompleted;
+        
+        /// <remarks/>
+        public event TestRun_RetrieveByIdCompletedEventHandler TestRun_RetrieveByIdCompleted;
+        
+        /// <remarks/>
+        public event TestRun_RecordAutomated1CompletedEventHandler TestRun_RecordAutomated1Completed;
     }
 }
 
