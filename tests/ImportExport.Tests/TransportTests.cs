@@ -1,7 +1,6 @@
 namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Tests {
     using System;
     using System.Net;
-    using System.Net.Sockets;
     using System.Reflection;
     using System.Threading;
     using Xunit;
@@ -10,12 +9,8 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
         
         [Fact]
         public void CallToAnAddressWhereNothingListensFailsInBothForms() {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)(probe.LocalEndpoint)).Port;
-            probe.Stop();
             ImportExport client = new ImportExport();
-            client.Url = "http://127.0.0.1:" + port + "/ImportExport.asmx";
+            client.Url = "http://127.0.0.1:" + StandIn.FreePort() + "/ImportExport.asmx";
             Assert.Throws<WebException>(() => client.Project_Retrieve());
             
             Project_RetrieveCompletedEventArgs completed = null;
