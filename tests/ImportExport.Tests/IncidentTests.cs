@@ -13,21 +13,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             this.standIn.Dispose();
         }
         
-        static RemoteFilter Filter(string propertyName, System.Nullable<int> intValue, string stringValue) {
-            RemoteFilter filter = new RemoteFilter();
-            filter.PropertyName = propertyName;
-            filter.IntValue = intValue;
-            filter.StringValue = stringValue;
-            return filter;
-        }
-        
-        static RemoteSort Sort(string propertyName, bool ascending) {
-            RemoteSort sort = new RemoteSort();
-            sort.PropertyName = propertyName;
-            sort.SortAscending = ascending;
-            return sort;
-        }
-        
         static RemoteIncident Incident(string name, int priorityId, System.Nullable<int> ownerId) {
             RemoteIncident incident = new RemoteIncident();
             incident.Name = name;
@@ -46,7 +31,7 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             RemoteIncident second = client.Incident_Create(Incident("Typo", 2, null));
             client.Incident_Create(Incident("Slow", 1, 2));
             client.Incident_Create(Incident("Hang", 1, null));
-            Assert.NotEqual(first.ProjectId, 0);
+            Assert.NotEqual(0, first.ProjectId);
             Assert.Equal(first.ProjectId, second.ProjectId);
             
             RemoteIncident read = client.Incident_RetrieveById(second.IncidentId.Value);
@@ -55,10 +40,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             client.Incident_Update(read);
             Assert.Equal("Typo in title", client.Incident_RetrieveById(second.IncidentId.Value).Name);
             
-            RemoteFilter[] priorityOne = new RemoteFilter[] { Filter("IncidentPriorityId", 1, null) };
-            Assert.Equal(new[] { "Slow", "Hang", "Crash" }, client.Incident_Retrieve(priorityOne, Sort("Name", false), 1, 10).Select(i => i.Name));
-            Assert.Equal(new[] { "Hang" }, client.Incident_Retrieve(priorityOne, Sort("Name", true), 2, 1).Select(i => i.Name));
-            Assert.Equal(new[] { "Typo in title" }, client.Incident_Retrieve(new RemoteFilter[] { Filter("Name", null, "Typo in title") }, null, 1, 10).Select(i => i.Name));
+            RemoteFilter[] priorityOne = new RemoteFilter[] { StandIn.Filter("IncidentPriorityId", 1, null) };
+            Assert.Equal(new[] { "Slow", "Hang", "Crash" }, client.Incident_Retrieve(priorityOne, StandIn.Sort("Name", false), 1, 10).Select(i => i.Name));
+            Assert.Equal(new[] { "Hang" }, client.Incident_Retrieve(priorityOne, StandIn.Sort("Name", true), 2, 1).Select(i => i.Name));
+            Assert.Equal(new[] { "Typo in title" }, client.Incident_Retrieve(new RemoteFilter[] { StandIn.Filter("Name", null, "Typo in title") }, null, 1, 10).Select(i => i.Name));
             Assert.Equal(4, client.Incident_Retrieve(null, null, 1, 10).Length);
             Assert.Equal(new[] { "Typo in title", "Slow", "Hang" }, client.Incident_RetrieveNew(second.CreationDate).Select(i => i.Name));
             Assert.Equal(new[] { "Crash" }, client.Incident_RetrieveForOwner().Select(i => i.Name));

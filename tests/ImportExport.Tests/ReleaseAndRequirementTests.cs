@@ -12,20 +12,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             this.standIn.Dispose();
         }
         
-        static RemoteFilter Filter(string propertyName, System.Nullable<int> intValue, string stringValue) {
-            RemoteFilter filter = new RemoteFilter();
-            filter.PropertyName = propertyName;
-            filter.IntValue = intValue;
-            filter.StringValue = stringValue;
-            return filter;
-        }
-        
-        static int TestCase(ImportExport client, string name) {
-            RemoteTestCase testCase = new RemoteTestCase();
-            testCase.Name = name;
-            return client.TestCase_Create(testCase, null).TestCaseId.Value;
-        }
-        
         static RemoteRelease Release(string name, bool active) {
             RemoteRelease release = new RemoteRelease();
             release.Name = name;
@@ -47,12 +33,12 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             Assert.False(client.Release_RetrieveById(child.ReleaseId.Value).Active);
             Assert.Equal(new[] { "1.0" }, client.Release_Retrieve(true).Select(r => r.Name));
             Assert.Equal(3, client.Release_Retrieve(false).Length);
-            RemoteFilter[] inactive = new RemoteFilter[] { Filter("Active", null, "false") };
+            RemoteFilter[] inactive = new RemoteFilter[] { StandIn.Filter("Active", null, "false") };
             Assert.Equal(new[] { "1.0.1", "0.9" }, client.Release_Retrieve2(inactive, 1, 10).Select(r => r.Name));
             Assert.Equal(new[] { "0.9" }, client.Release_Retrieve2(inactive, 2, 5).Select(r => r.Name));
             
-            int login = TestCase(client, "Login");
-            int logout = TestCase(client, "Logout");
+            int login = StandIn.TestCase(client, "Login");
+            int logout = StandIn.TestCase(client, "Logout");
             RemoteReleaseTestCaseMapping mapping = new RemoteReleaseTestCaseMapping();
             mapping.ReleaseId = parent.ReleaseId.Value;
             mapping.TestCaseId = login;
@@ -81,13 +67,13 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             read.Name = "Strong passwords";
             client.Requirement_Update(read);
             Assert.Equal("Strong passwords", client.Requirement_RetrieveById(below.RequirementId.Value).Name);
-            Assert.Equal(new[] { "Strong passwords" }, client.Requirement_Retrieve(new RemoteFilter[] { Filter("RequirementId", 2, null) }, 1, 10).Select(r => r.Name));
+            Assert.Equal(new[] { "Strong passwords" }, client.Requirement_Retrieve(new RemoteFilter[] { StandIn.Filter("RequirementId", 2, null) }, 1, 10).Select(r => r.Name));
             Assert.Equal(2, client.Requirement_Retrieve(null, 1, 10).Length);
             Assert.Equal(new[] { "Security" }, client.Requirement_RetrieveForOwner().Select(r => r.Name));
             
             RemoteRequirementTestCaseMapping coverage = new RemoteRequirementTestCaseMapping();
             coverage.RequirementId = top.RequirementId.Value;
-            coverage.TestCaseId = TestCase(client, "Login");
+            coverage.TestCaseId = StandIn.TestCase(client, "Login");
             client.Requirement_AddTestCoverage(coverage);
             client.Requirement_RemoveTestCoverage(coverage);
             Assert.Throws<SoapException>(() => client.Requirement_RemoveTestCoverage(coverage));

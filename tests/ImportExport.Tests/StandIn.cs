@@ -43,6 +43,27 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             return client;
         }
         
+        public static RemoteFilter Filter(string propertyName, System.Nullable<int> intValue, string stringValue) {
+            RemoteFilter filter = new RemoteFilter();
+            filter.PropertyName = propertyName;
+            filter.IntValue = intValue;
+            filter.StringValue = stringValue;
+            return filter;
+        }
+        
+        public static RemoteSort Sort(string propertyName, bool ascending) {
+            RemoteSort sort = new RemoteSort();
+            sort.PropertyName = propertyName;
+            sort.SortAscending = ascending;
+            return sort;
+        }
+        
+        public static int TestCase(ImportExport client, string name) {
+            RemoteTestCase testCase = new RemoteTestCase();
+            testCase.Name = name;
+            return client.TestCase_Create(testCase, null).TestCaseId.Value;
+        }
+        
         public void Dispose() {
             this.Server.Dispose();
         }

@@ -44,13 +44,8 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             client.Task_Update(read);
             Assert.Equal(2, client.Task_RetrieveById(review.TaskId.Value).OwnerId);
             
-            RemoteFilter mine = new RemoteFilter();
-            mine.PropertyName = "OwnerId";
-            mine.IntValue = 1;
-            RemoteSort byName = new RemoteSort();
-            byName.PropertyName = "Name";
-            byName.SortAscending = true;
-            Assert.Equal(new[] { "Archive", "Write plan" }, client.Task_Retrieve(new RemoteFilter[] { mine }, byName, 1, 10).Select(t => t.Name));
+            RemoteSort byName = StandIn.Sort("Name", true);
+            Assert.Equal(new[] { "Archive", "Write plan" }, client.Task_Retrieve(new RemoteFilter[] { StandIn.Filter("OwnerId", 1, null) }, byName, 1, 10).Select(t => t.Name));
             Assert.Equal(new[] { "Review plan" }, client.Task_Retrieve(null, byName, 2, 1).Select(t => t.Name));
             Assert.Equal(new[] { "Review plan", "Archive" }, client.Task_RetrieveNew(review.CreationDate).Select(t => t.Name));
             Assert.Equal(new[] { "Write plan", "Archive" }, client.Task_RetrieveForOwner().Select(t => t.Name));

@@ -47,11 +47,9 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             step.TestStepId = 99;
             Assert.Throws<SoapException>(() => client.TestCase_Update(read, new RemoteTestStep[] { step }));
             
-            RemoteFilter notFolders = new RemoteFilter();
-            notFolders.PropertyName = "Folder";
-            notFolders.StringValue = "false";
-            Assert.Equal(new[] { "Log in", "Logout" }, client.TestCase_Retrieve(new RemoteFilter[] { notFolders }, 1, 10).Select(t => t.Name));
-            Assert.Equal(new[] { "Logout" }, client.TestCase_Retrieve(new RemoteFilter[] { notFolders }, 2, 10).Select(t => t.Name));
+            RemoteFilter[] notFolders = new RemoteFilter[] { StandIn.Filter("Folder", null, "false") };
+            Assert.Equal(new[] { "Log in", "Logout" }, client.TestCase_Retrieve(notFolders, 1, 10).Select(t => t.Name));
+            Assert.Equal(new[] { "Logout" }, client.TestCase_Retrieve(notFolders, 2, 10).Select(t => t.Name));
             Assert.Equal(new[] { "Log in" }, client.TestCase_RetrieveForOwner().Select(t => t.Name));
             
             RemoteRelease release = new RemoteRelease();

@@ -12,12 +12,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             this.standIn.Dispose();
         }
         
-        static int TestCase(ImportExport client, string name) {
-            RemoteTestCase testCase = new RemoteTestCase();
-            testCase.Name = name;
-            return client.TestCase_Create(testCase, null).TestCaseId.Value;
-        }
-        
         static RemoteTestSetTestCaseMapping Mapping(int testSetId, int testCaseId) {
             RemoteTestSetTestCaseMapping mapping = new RemoteTestSetTestCaseMapping();
             mapping.TestSetId = testSetId;
@@ -28,8 +22,8 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
         [Fact]
         public void TestRunsAreCreatedSavedListedReadAndRecorded() {
             ImportExport client = this.standIn.Connected();
-            int login = TestCase(client, "Login");
-            int logout = TestCase(client, "Logout");
+            int login = StandIn.TestCase(client, "Login");
+            int logout = StandIn.TestCase(client, "Logout");
             RemoteRelease release = new RemoteRelease();
             release.Name = "1.0";
             release = client.Release_Create(release, null);
@@ -63,13 +57,8 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             Assert.Equal(new object[] { logout, 1, null, testSet.TestSetId, 2, "JUnit", "testLogout", 3, "passed", null }, new object[] { automated.TestCaseId, automated.TesterUserId, automated.ReleaseId, automated.TestSetId, automated.ExecutionStatusId, automated.RunnerName, automated.RunnerTestName, automated.RunnerAssertCount, automated.RunnerMessage, automated.RunnerStackTrace });
             Assert.Equal(end, automated.EndDate);
             
-            RemoteFilter passed = new RemoteFilter();
-            passed.PropertyName = "ExecutionStatusId";
-            passed.IntValue = 2;
-            RemoteSort byId = new RemoteSort();
-            byId.PropertyName = "TestRunId";
-            byId.SortAscending = false;
-            Assert.Equal(new System.Nullable<int>[] { 3, 1 }, client.TestRun_Retrieve(new RemoteFilter[] { passed }, byId, 1, 10).Select(r => r.TestRunId));
+            RemoteFilter[] passed = new RemoteFilter[] { StandIn.Filter("ExecutionStatusId", 2, null) };
+            Assert.Equal(new System.Nullable<int>[] { 3, 1 }, client.TestRun_Retrieve(passed, StandIn.Sort("TestRunId", false), 1, 10).Select(r => r.TestRunId));
             Assert.Equal(new System.Nullable<int>[] { 1, 2, 3 }, client.TestRun_Retrieve(null, null, 1, 10).Select(r => r.TestRunId));
         }
         
@@ -99,15 +88,13 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             read.Name = "Every week";
             client.TestSet_Update(read);
             Assert.Equal("Every week", client.TestSet_RetrieveById(weekly.TestSetId.Value).Name);
-            RemoteFilter sets = new RemoteFilter();
-            sets.PropertyName = "Folder";
-            sets.StringValue = "false";
-            Assert.Equal(new[] { "Nightly", "Every week" }, client.TestSet_Retrieve(new RemoteFilter[] { sets }, 1, 10).Select(s => s.Name));
-            Assert.Equal(new[] { "Every week" }, client.TestSet_Retrieve(new RemoteFilter[] { sets }, 2, 1).Select(s => s.Name));
+            RemoteFilter[] sets = new RemoteFilter[] { StandIn.Filter("Folder", null, "false") };
+            Assert.Equal(new[] { "Nightly", "Every week" }, client.TestSet_Retrieve(sets, 1, 10).Select(s => s.Name));
+            Assert.Equal(new[] { "Every week" }, client.TestSet_Retrieve(sets, 2, 1).Select(s => s.Name));
             Assert.Equal(new[] { "Nightly" }, client.TestSet_RetrieveForOwner().Select(s => s.Name));
             
-            int login = TestCase(client, "Login");
-            int logout = TestCase(client, "Logout");
+            int login = StandIn.TestCase(client, "Login");
+            int logout = StandIn.TestCase(client, "Logout");
             client.TestSet_AddTestMapping(Mapping(nightly.TestSetId.Value, login));
             client.TestSet_AddTestMapping(Mapping(nightly.TestSetId.Value, logout));
             client.TestSet_RemoveTestMapping(Mapping(nightly.TestSetId.Value, login));
