@@ -206,14 +206,16 @@ namespace ImportExportServer {
             public string Op { get; private set; }
             
             XElement Arg(string name) {
-                return this.body.Element(Ns + name);
-            }
-            
-            string Text(string name) {
-                XElement arg = this.Arg(name);
+                XElement arg = this.body.Element(Ns + name);
                 if ((arg == null)) {
                     throw Fault("Missing argument " + name);
                 }
+                return arg;
+            }
+            
+            // An argument's text, or null where it is nil.
+            string Text(string name) {
+                this.Arg(name);
                 return Field(this.body, name);
             }
             
@@ -227,16 +229,12 @@ namespace ImportExportServer {
             
             // The argument as a record of the given type.
             XElement In(string name, string type) {
-                XElement arg = this.Arg(name);
-                if ((arg == null)) {
-                    throw Fault("Missing argument " + name);
-                }
-                return new XElement(Ns + type, arg.Elements());
+                return new XElement(Ns + type, this.Arg(name).Elements());
             }
             
             // The items of an array argument, as records of the given type.
             List<XElement> Items(string name, string type) {
-                XElement arg = this.Arg(name);
+                XElement arg = this.body.Element(Ns + name);
                 if ((arg == null)) {
                     return new List<XElement>();
                 }
@@ -318,7 +316,7 @@ namespace ImportExportServer {
             
             // Filters (a field equals IntValue or StringValue), then the sort, then the page.
             IEnumerable<XElement> Query(IEnumerable<XElement> records) {
-                XElement filters = this.Arg("remoteFilters");
+                XElement filters = this.body.Element(Ns + "remoteFilters");
                 if ((filters != null)) {
                     foreach (XElement filter in filters.Elements()) {
                         string name = Field(filter, "PropertyName");
@@ -327,7 +325,7 @@ namespace ImportExportServer {
                         records = records.Where(r => (Field(r, name) == value)).ToList();
                     }
                 }
-                XElement sort = this.Arg("remoteSort");
+                XElement sort = this.body.Element(Ns + "remoteSort");
                 if (((sort != null) 
                             && (Field(sort, "PropertyName") != null))) {
                     string name = Field(sort, "PropertyName");
@@ -338,7 +336,7 @@ namespace ImportExportServer {
                         records = records.OrderByDescending(r => Field(r, name), SortOrder.Instance);
                     }
                 }
-                if ((this.Arg("startingRow") != null)) {
+                if ((this.body.Element(Ns + "startingRow") != null)) {
                     records = records.Skip(Math.Max(0, (this.Int("startingRow") - 1))).Take(this.Int("numberOfRows"));
                 }
                 return records.ToList();
