@@ -356,6 +356,11 @@ namespace ImportExportServer {
                 return new List<XElement>();
             }
             
+            // The artifact mappings of the request's sync system and artifact type.
+            List<XElement> ArtifactMappings() {
+                return this.server.Table("ArtifactMappings@" + this.Text("dataSyncSystemId") + "@" + this.Text("artifactTypeId"));
+            }
+            
             XElement NewRun(int testCaseId, int? releaseId, int? testSetId) {
                 return Record("RemoteTestRun", "ProjectId", this.session.ProjectId, "TestRunId", null, "TestCaseId", testCaseId, "TesterUserId", this.session.UserId, "ReleaseId", releaseId, "TestSetId", testSetId, "StartDate", DateTime.Now);
             }
@@ -527,8 +532,9 @@ namespace ImportExportServer {
                         if ((first == null)) {
                             throw Fault("No test case given");
                         }
-                        ById(this.Scoped("RemoteTestCase"), "RemoteTestCase", XmlConvert.ToInt32(first.Value));
-                        return this.NewRun(XmlConvert.ToInt32(first.Value), (this.Text("releaseId") == null) ? ((int?)(null)) : this.Int("releaseId"), null).Elements();
+                        int testCaseId = XmlConvert.ToInt32(first.Value);
+                        ById(this.Scoped("RemoteTestCase"), "RemoteTestCase", testCaseId);
+                        return this.NewRun(testCaseId, (this.Text("releaseId") == null) ? ((int?)(null)) : this.Int("releaseId"), null).Elements();
                     case "TestRun_CreateFromTestSet":
                         int testSetId = this.Int("testSetId");
                         ById(this.Scoped("RemoteTestSet"), "RemoteTestSet", testSetId);
@@ -561,13 +567,13 @@ namespace ImportExportServer {
                     case "DataMapping_RetrieveUserMappings":
                         return this.server.Table("UserMappings@" + this.Text("dataSyncSystemId"));
                     case "DataMapping_AddArtifactMappings":
-                        this.server.Table("ArtifactMappings@" + this.Text("dataSyncSystemId") + "@" + this.Text("artifactTypeId")).AddRange(this.Items("remoteDataMappings", "RemoteDataMapping"));
+                        this.ArtifactMappings().AddRange(this.Items("remoteDataMappings", "RemoteDataMapping"));
                         return null;
                     case "DataMapping_RetrieveArtifactMappings":
-                        return this.server.Table("ArtifactMappings@" + this.Text("dataSyncSystemId") + "@" + this.Text("artifactTypeId"));
+                        return this.ArtifactMappings();
                     case "DataMapping_RemoveArtifactMappings":
                         HashSet<string> removed = new HashSet<string>(this.Items("remoteDataMappings", "RemoteDataMapping").Select(m => Field(m, "InternalId")));
-                        this.server.Table("ArtifactMappings@" + this.Text("dataSyncSystemId") + "@" + this.Text("artifactTypeId")).RemoveAll(m => removed.Contains(Field(m, "InternalId")));
+                        this.ArtifactMappings().RemoveAll(m => removed.Contains(Field(m, "InternalId")));
                         return null;
                 }
                 return this.DispatchArtifact();
