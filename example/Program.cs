@@ -32,7 +32,7 @@ namespace Example {
             project = client.Project_RetrieveById(project.ProjectId.Value);
             Console.WriteLine("Project " + project.ProjectId + ": " + project.Name);
             foreach (RemoteIncident incident in client.Incident_Retrieve(null, null, 1, 100)) {
-                Console.WriteLine("  Incident " + incident.IncidentId + ": " + incident.Name + " (created " + incident.CreationDate.ToString("u") + ")");
+                Console.WriteLine("  Incident " + incident.IncidentId + ": " + incident.Name + " (created " + incident.CreationDate.ToUniversalTime().ToString("u") + ")");
             }
             client.Connection_Disconnect();
             return 0;

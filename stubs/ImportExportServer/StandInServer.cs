@@ -115,8 +115,14 @@ namespace ImportExportServer {
             byte[] bytes = new UTF8Encoding(false).GetBytes(reply);
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try {
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+            catch (IOException) {
+                // The client dropped the connection before the reply: no one is left to answer.
+                context.Response.Abort();
+            }
         }
         
         static string Envelope(XElement content) {
@@ -430,8 +436,10 @@ namespace ImportExportServer {
                         projects.Remove(ById(projects, "RemoteProject", this.Int("projectId")));
                         return null;
                     case "User_Create":
+                        List<XElement> members = this.Scoped("RemoteProjectUser");
+                        int projectRoleId = this.Int("projectRoleId");
                         record = this.Store(users, "RemoteUser", this.In("remoteUser", "RemoteUser"), null);
-                        this.Scoped("RemoteProjectUser").Add(Record("RemoteProjectUser", "ProjectId", this.session.ProjectId, "UserId", Field(record, "UserId"), "ProjectRoleId", this.Int("projectRoleId")));
+                        members.Add(Record("RemoteProjectUser", "ProjectId", this.session.ProjectId, "UserId", Field(record, "UserId"), "ProjectRoleId", projectRoleId));
                         return record.Elements();
                     case "Project_RetrieveUserMembership":
                         return this.Scoped("RemoteProjectUser");

@@ -46,6 +46,11 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
             Assert.Equal(other.UserId, client.User_RetrieveByUserName("joe").UserId);
             Assert.Equal(StandIn.UserName, client.User_RetrieveById(1).UserName);
             Assert.Equal(new[] { "2:3", "3:4" }, client.Project_RetrieveUserMembership().Select(m => (m.UserId + ":" + m.ProjectRoleId)));
+            ImportExport unconnected = this.standIn.Client();
+            unconnected.Connection_Authenticate(StandIn.UserName, StandIn.Password);
+            RemoteUser nobody = new RemoteUser();
+            nobody.UserName = "nobody";
+            Assert.Contains("No project is connected", Assert.Throws<SoapException>(() => unconnected.User_Create(nobody, 3)).Message);
             Assert.Throws<SoapException>(() => client.User_RetrieveByUserName("nobody"));
             Assert.True(this.standIn.Client().Connection_Authenticate("jane", "pw"));
         }
