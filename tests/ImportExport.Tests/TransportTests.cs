@@ -30,7 +30,7 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio.Spira_ImportExport.Test
         [Fact]
         public void StandInServerOutlivesAClientThatResetsItsConnectionMidCall() {
             int port = StandIn.FreePort();
-            ProcessStartInfo start = new ProcessStartInfo("mono", (Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImportExportServer.exe") + " " + port + " tester secret"));
+            ProcessStartInfo start = new ProcessStartInfo("mono", (Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImportExportServer.exe") + " " + port + " " + StandIn.UserName + " " + StandIn.Password));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             using (Process server = Process.Start(start)) {
